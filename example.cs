@@ -8,5 +8,5 @@ using Microsoft.Extensions.Options;
 // Does the app's part, then prints each bundled file.
 var context = new ServiceConfigurationContext();
 new GalralinAuditLoggingBlazorMauiBlazorBundlingModule { Context = context }.ConfigureServices(context);
-var options = context.BuildServiceProvider().GetService<IOptions<GalralinBundlingOptions>>().Value;
+var options = context.BuildServiceProvider().GetRequiredService<IOptions<GalralinBundlingOptions>>().Value;
 options.StyleBundles.Values.Concat(options.ScriptBundles.Values).SelectMany(bundle => bundle.Files).ToList().ForEach(Console.WriteLine);
